@@ -4,6 +4,7 @@ namespace FENROZA.Localization.Foundation.Implementation
 {
 	internal sealed class _Common : FENROZA.Localization.Foundation.Private.Common
 	{
+		internal static bool DummyMember;
 		static _Common()
 		{
 			AC3Warning_ = "Auf Ihrem System konnte kein kompatibler AC3- oder Dolby® Digital-Codec erkannt werden. Laden Sie einen kompatiblen Codec für diese Funktion herunter, oder installieren Sie einen.";

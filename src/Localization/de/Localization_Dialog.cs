@@ -4,6 +4,7 @@ namespace FENROZA.Localization.Foundation.Implementation
 {
     internal sealed class _Dialog : Dialog 
     {
+        internal static bool DummyMember;
          static _Dialog()
         {
             Dialog.Settings_Save_Error_ = "Beim Speichern Ihrer Einstellungen ist ein Fehler aufgetreten.  Stellen Sie sicher, dass Sie keine ungültigen Daten eingegeben haben, und versuchen Sie es erneut.";

@@ -3,6 +3,7 @@ namespace FENROZA.Localization.Foundation.Implementation
 {
     internal sealed class _View : View 
     {
+        internal static bool DummyMember;
          static _View()
         {
             View.AllContent_ = "Gesamter Inhalt";

@@ -2,6 +2,7 @@ namespace FENROZA.Localization.Foundation.Implementation
 {
     internal sealed class AppStrings : FENROZA.Localization.Foundation.Private.App
     {
+        internal static bool DummyMember;
         static AppStrings()
         {
             global::FENROZA.Localization.Foundation.Private.App.MainAppTitle_ = "LANLETRA Fusion Media Explorer";

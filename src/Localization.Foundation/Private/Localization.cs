@@ -1,0 +1,9 @@
+namespace FENROZA.Localization.Foundation.Private
+{
+    /// <summary>
+    /// Base of every locale
+    /// </summary>
+    public abstract class Localization
+    {
+    }
+}
