@@ -5,11 +5,11 @@ namespace FENROZA.Localization.Foundation.Implementation
         internal static bool DummyMember;
         static AppStrings()
         {
-            global::FENROZA.Localization.Foundation.Private.App.MainAppTitle_ = "LANLETRA Fusion Media Explorer";
-            global::FENROZA.Localization.Foundation.Private.App.VersionAlpha_ = "Alpha";
-            global::FENROZA.Localization.Foundation.Private.App.VersionBeta_ = "Beta";
-            global::FENROZA.Localization.Foundation.Private.App.VersionRelease_ = "Version";
-            global::FENROZA.Localization.Foundation.Private.App.VersionTest_ = "Test";
+            MainAppTitle_ = "LANLETRA Fusion Media Explorer";
+            VersionAlpha_ = "Alpha";
+            VersionBeta_ = "Beta";
+            VersionRelease_ = "Version";
+            VersionTest_ = "Test";
         }
 
         public AppStrings()

@@ -1,5 +1,3 @@
-using System;
-
 namespace FENROZA.Localization.Foundation.Implementation
 {
 	internal sealed class _Common : FENROZA.Localization.Foundation.Private.Common
